@@ -11,9 +11,7 @@ namespace Martian.Core.Tests
             PhotonPropertyKeys.RedFlags, PhotonPropertyKeys.BlueFlags
         };
 
-        private static readonly string[] AllKeys = {
-            PhotonPropertyKeys.RedKills, PhotonPropertyKeys.BlueKills,
-            PhotonPropertyKeys.RedFlags, PhotonPropertyKeys.BlueFlags,
+        private static readonly string[] GoalKeys = {
             PhotonPropertyKeys.RedGoals, PhotonPropertyKeys.BlueGoals
         };
 
@@ -24,7 +22,7 @@ namespace Martian.Core.Tests
         {
             var props = MatchScoreReset.BuildZeroedRoomProps(includeGoals);
 
-            var expected = includeGoals ? AllKeys : BaseKeys;
+            var expected = includeGoals ? BaseKeys.Concat(GoalKeys) : BaseKeys;
             Assert.Equal(expected.OrderBy(k => k), props.Keys.OrderBy(k => k));
             Assert.All(props.Values, v => Assert.Equal(0, Assert.IsType<int>(v)));
         }
