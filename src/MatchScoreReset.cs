@@ -22,11 +22,11 @@ namespace Martian.Core
         /// </summary>
         public static Dictionary<string, object> BuildZeroedRoomProps(bool includeGoals)
         {
-            var d = new Dictionary<string, object>();
-            foreach (var k in BaseScoreKeys) d[k] = 0;
+            var props = new Dictionary<string, object>();
+            foreach (var key in BaseScoreKeys) props[key] = 0;
             if (includeGoals)
-                foreach (var k in GoalScoreKeys) d[k] = 0;
-            return d;
+                foreach (var key in GoalScoreKeys) props[key] = 0;
+            return props;
         }
     }
 }
